@@ -37,12 +37,17 @@ public class RuleTests
 		}
 	}
 
-	// A new entity of the association's other type with a fresh key.
-	static object Parent(MetaAssociation association)
+	// A new entity of the key's type with a fresh value in that key.
+	static object WithKey(MetaDataMember key)
 	{
-		object parent = Activator.CreateInstance(association.OtherType.Type);
-		Set(association.OtherKey.Single(), parent, Guid.NewGuid());
-		return parent;
+		object entity = Activator.CreateInstance(key.DeclaringType.Type);
+		Set(key, entity, Guid.NewGuid());
+		return entity;
+	}
+
+	static string Name(MetaAssociation association)
+	{
+		return association.ThisMember.DeclaringType.Name + "." + association.ThisMember.Name;
 	}
 
 	static object Default(MetaDataMember member)
@@ -63,7 +68,7 @@ public class RuleTests
 	{
 		foreach (MetaAssociation association in Associations())
 		{
-			Assert.True(association.OtherMember != null, association.ThisMember.DeclaringType.Name + "." + association.ThisMember.Name);
+			Assert.True(association.OtherMember != null, Name(association));
 			Assert.Same(association.ThisMember, association.OtherMember.Association.OtherMember);
 		}
 	}
@@ -73,10 +78,10 @@ public class RuleTests
 	{
 		foreach (MetaAssociation reference in Associations().Where(a => a.IsForeignKey))
 		{
-			string name = reference.ThisMember.DeclaringType.Name + "." + reference.ThisMember.Name;
+			string name = Name(reference);
 			MetaDataMember key = reference.ThisKey.Single(), parentKey = reference.OtherKey.Single();
 			object child = Activator.CreateInstance(reference.ThisMember.DeclaringType.Type);
-			object first = Parent(reference), second = Parent(reference);
+			object first = WithKey(parentKey), second = WithKey(parentKey);
 
 			Set(reference.ThisMember, child, first);
 			Assert.True(Equals(Get(parentKey, first), Get(key, child)), name);
@@ -98,10 +103,9 @@ public class RuleTests
 	{
 		foreach (MetaAssociation set in Associations().Where(a => a.IsMany))
 		{
-			string name = set.ThisMember.DeclaringType.Name + "." + set.ThisMember.Name;
+			string name = Name(set);
 			MetaDataMember childKey = set.OtherKey.Single();
-			object parent = Activator.CreateInstance(set.ThisMember.DeclaringType.Type);
-			Set(set.ThisKey.Single(), parent, Guid.NewGuid());
+			object parent = WithKey(set.ThisKey.Single());
 			object child = Activator.CreateInstance(set.OtherType.Type);
 			var children = (IList)Get(set.ThisMember, parent);
 
@@ -121,7 +125,7 @@ public class RuleTests
 		foreach (MetaAssociation reference in Associations().Where(a => a.IsForeignKey))
 		{
 			object child = Activator.CreateInstance(reference.ThisMember.DeclaringType.Type);
-			Set(reference.ThisMember, child, Parent(reference));
+			Set(reference.ThisMember, child, WithKey(reference.OtherKey.Single()));
 			Assert.Throws<ForeignKeyReferenceAlreadyHasValueException>(() => Set(reference.ThisKey.Single(), child, Guid.NewGuid()));
 		}
 		Guid consigneeId = Db.Id();
@@ -138,10 +142,9 @@ public class RuleTests
 	{
 		foreach (MetaAssociation pair in Associations().Where(a => !a.IsMany && !a.IsForeignKey))
 		{
-			string name = pair.ThisMember.DeclaringType.Name + "." + pair.ThisMember.Name;
+			string name = Name(pair);
 			MetaDataMember key = pair.OtherKey.Single();
-			object owner = Activator.CreateInstance(pair.ThisMember.DeclaringType.Type);
-			Set(pair.ThisKey.Single(), owner, Guid.NewGuid());
+			object owner = WithKey(pair.ThisKey.Single());
 			object first = Activator.CreateInstance(pair.OtherType.Type), second = Activator.CreateInstance(pair.OtherType.Type);
 
 			Set(pair.ThisMember, owner, first);
