@@ -23,10 +23,6 @@ namespace CalroNix.Entity
 		private int _ExchangeScore;
 		
 		private EntityRef<Coupons> _Coupons;
-		
-		private PropertyChangingEventHandler _propertyChanging;
-		
-		private System.ComponentModel.PropertyChangedEventHandler _propertyChanged;
 
 		public ExchangeCoupons()
 		{
@@ -125,75 +121,23 @@ namespace CalroNix.Entity
 			}
 		}
 
-		public event PropertyChangingEventHandler PropertyChanging
-		{
-			add
-			{
-				PropertyChangingEventHandler eventInstance = this._propertyChanging;
-				PropertyChangingEventHandler eventInstance2;
-				do
-				{
-					eventInstance2 = eventInstance;
-					PropertyChangingEventHandler eventInstance3 = ((PropertyChangingEventHandler)(System.Delegate.Combine(eventInstance2, value)));
-					eventInstance = System.Threading.Interlocked.CompareExchange(ref this._propertyChanging, eventInstance3, eventInstance2);
-				}
-				while ((object.ReferenceEquals(eventInstance, eventInstance2) == false));
-			}
-			remove
-			{
-				PropertyChangingEventHandler eventInstance = this._propertyChanging;
-				PropertyChangingEventHandler eventInstance2;
-				do
-				{
-					eventInstance2 = eventInstance;
-					PropertyChangingEventHandler eventInstance3 = ((PropertyChangingEventHandler)(System.Delegate.Remove(eventInstance2, value)));
-					eventInstance = System.Threading.Interlocked.CompareExchange(ref this._propertyChanging, eventInstance3, eventInstance2);
-				}
-				while ((object.ReferenceEquals(eventInstance, eventInstance2) == false));
-			}
-		}
+		public event PropertyChangingEventHandler PropertyChanging;
 
-		public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
-		{
-			add
-			{
-				System.ComponentModel.PropertyChangedEventHandler eventInstance = this._propertyChanged;
-				System.ComponentModel.PropertyChangedEventHandler eventInstance2;
-				do
-				{
-					eventInstance2 = eventInstance;
-					System.ComponentModel.PropertyChangedEventHandler eventInstance3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(eventInstance2, value)));
-					eventInstance = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, eventInstance3, eventInstance2);
-				}
-				while ((object.ReferenceEquals(eventInstance, eventInstance2) == false));
-			}
-			remove
-			{
-				System.ComponentModel.PropertyChangedEventHandler eventInstance = this._propertyChanged;
-				System.ComponentModel.PropertyChangedEventHandler eventInstance2;
-				do
-				{
-					eventInstance2 = eventInstance;
-					System.ComponentModel.PropertyChangedEventHandler eventInstance3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(eventInstance2, value)));
-					eventInstance = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, eventInstance3, eventInstance2);
-				}
-				while ((object.ReferenceEquals(eventInstance, eventInstance2) == false));
-			}
-		}
+		public event PropertyChangedEventHandler PropertyChanged;
 
 		protected virtual void SendPropertyChanging()
 		{
-			if ((this._propertyChanging != null))
+			if ((this.PropertyChanging != null))
 			{
-				this._propertyChanging(this, emptyChangingEventArgs);
+				this.PropertyChanging(this, emptyChangingEventArgs);
 			}
 		}
 		
 		protected virtual void SendPropertyChanged(String propertyName)
 		{
-			if ((this._propertyChanged != null))
+			if ((this.PropertyChanged != null))
 			{
-				this._propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
 		}
 	}
@@ -211,10 +155,6 @@ namespace CalroNix.Entity
 		private int _ExchangeScore;
 		
 		private EntityRef<Products> _Products;
-		
-		private PropertyChangingEventHandler _propertyChanging;
-		
-		private System.ComponentModel.PropertyChangedEventHandler _propertyChanged;
 
 		public ExchangeProducts()
 		{
@@ -313,75 +253,23 @@ namespace CalroNix.Entity
 			}
 		}
 
-		public event PropertyChangingEventHandler PropertyChanging
-		{
-			add
-			{
-				PropertyChangingEventHandler eventInstance = this._propertyChanging;
-				PropertyChangingEventHandler eventInstance2;
-				do
-				{
-					eventInstance2 = eventInstance;
-					PropertyChangingEventHandler eventInstance3 = ((PropertyChangingEventHandler)(System.Delegate.Combine(eventInstance2, value)));
-					eventInstance = System.Threading.Interlocked.CompareExchange(ref this._propertyChanging, eventInstance3, eventInstance2);
-				}
-				while ((object.ReferenceEquals(eventInstance, eventInstance2) == false));
-			}
-			remove
-			{
-				PropertyChangingEventHandler eventInstance = this._propertyChanging;
-				PropertyChangingEventHandler eventInstance2;
-				do
-				{
-					eventInstance2 = eventInstance;
-					PropertyChangingEventHandler eventInstance3 = ((PropertyChangingEventHandler)(System.Delegate.Remove(eventInstance2, value)));
-					eventInstance = System.Threading.Interlocked.CompareExchange(ref this._propertyChanging, eventInstance3, eventInstance2);
-				}
-				while ((object.ReferenceEquals(eventInstance, eventInstance2) == false));
-			}
-		}
+		public event PropertyChangingEventHandler PropertyChanging;
 
-		public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
-		{
-			add
-			{
-				System.ComponentModel.PropertyChangedEventHandler eventInstance = this._propertyChanged;
-				System.ComponentModel.PropertyChangedEventHandler eventInstance2;
-				do
-				{
-					eventInstance2 = eventInstance;
-					System.ComponentModel.PropertyChangedEventHandler eventInstance3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(eventInstance2, value)));
-					eventInstance = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, eventInstance3, eventInstance2);
-				}
-				while ((object.ReferenceEquals(eventInstance, eventInstance2) == false));
-			}
-			remove
-			{
-				System.ComponentModel.PropertyChangedEventHandler eventInstance = this._propertyChanged;
-				System.ComponentModel.PropertyChangedEventHandler eventInstance2;
-				do
-				{
-					eventInstance2 = eventInstance;
-					System.ComponentModel.PropertyChangedEventHandler eventInstance3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(eventInstance2, value)));
-					eventInstance = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, eventInstance3, eventInstance2);
-				}
-				while ((object.ReferenceEquals(eventInstance, eventInstance2) == false));
-			}
-		}
+		public event PropertyChangedEventHandler PropertyChanged;
 
 		protected virtual void SendPropertyChanging()
 		{
-			if ((this._propertyChanging != null))
+			if ((this.PropertyChanging != null))
 			{
-				this._propertyChanging(this, emptyChangingEventArgs);
+				this.PropertyChanging(this, emptyChangingEventArgs);
 			}
 		}
 		
 		protected virtual void SendPropertyChanged(String propertyName)
 		{
-			if ((this._propertyChanged != null))
+			if ((this.PropertyChanged != null))
 			{
-				this._propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
 		}
 	}
@@ -403,10 +291,6 @@ namespace CalroNix.Entity
 		private EntitySet<ExpressFreights> _ExpressFreights;
 
 		private EntitySet<Orders> _Orders;
-
-		private PropertyChangingEventHandler _propertyChanging;
-		
-		private System.ComponentModel.PropertyChangedEventHandler _propertyChanged;
 
 		public Express()
 		{
@@ -512,75 +396,23 @@ namespace CalroNix.Entity
 			}
 		}
 
-		public event PropertyChangingEventHandler PropertyChanging
-		{
-			add
-			{
-				PropertyChangingEventHandler eventInstance = this._propertyChanging;
-				PropertyChangingEventHandler eventInstance2;
-				do
-				{
-					eventInstance2 = eventInstance;
-					PropertyChangingEventHandler eventInstance3 = ((PropertyChangingEventHandler)(System.Delegate.Combine(eventInstance2, value)));
-					eventInstance = System.Threading.Interlocked.CompareExchange(ref this._propertyChanging, eventInstance3, eventInstance2);
-				}
-				while ((object.ReferenceEquals(eventInstance, eventInstance2) == false));
-			}
-			remove
-			{
-				PropertyChangingEventHandler eventInstance = this._propertyChanging;
-				PropertyChangingEventHandler eventInstance2;
-				do
-				{
-					eventInstance2 = eventInstance;
-					PropertyChangingEventHandler eventInstance3 = ((PropertyChangingEventHandler)(System.Delegate.Remove(eventInstance2, value)));
-					eventInstance = System.Threading.Interlocked.CompareExchange(ref this._propertyChanging, eventInstance3, eventInstance2);
-				}
-				while ((object.ReferenceEquals(eventInstance, eventInstance2) == false));
-			}
-		}
+		public event PropertyChangingEventHandler PropertyChanging;
 
-		public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
-		{
-			add
-			{
-				System.ComponentModel.PropertyChangedEventHandler eventInstance = this._propertyChanged;
-				System.ComponentModel.PropertyChangedEventHandler eventInstance2;
-				do
-				{
-					eventInstance2 = eventInstance;
-					System.ComponentModel.PropertyChangedEventHandler eventInstance3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(eventInstance2, value)));
-					eventInstance = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, eventInstance3, eventInstance2);
-				}
-				while ((object.ReferenceEquals(eventInstance, eventInstance2) == false));
-			}
-			remove
-			{
-				System.ComponentModel.PropertyChangedEventHandler eventInstance = this._propertyChanged;
-				System.ComponentModel.PropertyChangedEventHandler eventInstance2;
-				do
-				{
-					eventInstance2 = eventInstance;
-					System.ComponentModel.PropertyChangedEventHandler eventInstance3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(eventInstance2, value)));
-					eventInstance = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, eventInstance3, eventInstance2);
-				}
-				while ((object.ReferenceEquals(eventInstance, eventInstance2) == false));
-			}
-		}
+		public event PropertyChangedEventHandler PropertyChanged;
 
 		protected virtual void SendPropertyChanging()
 		{
-			if ((this._propertyChanging != null))
+			if ((this.PropertyChanging != null))
 			{
-				this._propertyChanging(this, emptyChangingEventArgs);
+				this.PropertyChanging(this, emptyChangingEventArgs);
 			}
 		}
 		
 		protected virtual void SendPropertyChanged(String propertyName)
 		{
-			if ((this._propertyChanged != null))
+			if ((this.PropertyChanged != null))
 			{
-				this._propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
 		}
 
@@ -628,10 +460,6 @@ namespace CalroNix.Entity
 		private EntityRef<Express> _Express;
 		
 		private EntityRef<Regions> _Regions;
-		
-		private PropertyChangingEventHandler _propertyChanging;
-		
-		private System.ComponentModel.PropertyChangedEventHandler _propertyChanged;
 
 		public ExpressFreights()
 		{
@@ -805,75 +633,23 @@ namespace CalroNix.Entity
 			}
 		}
 
-		public event PropertyChangingEventHandler PropertyChanging
-		{
-			add
-			{
-				PropertyChangingEventHandler eventInstance = this._propertyChanging;
-				PropertyChangingEventHandler eventInstance2;
-				do
-				{
-					eventInstance2 = eventInstance;
-					PropertyChangingEventHandler eventInstance3 = ((PropertyChangingEventHandler)(System.Delegate.Combine(eventInstance2, value)));
-					eventInstance = System.Threading.Interlocked.CompareExchange(ref this._propertyChanging, eventInstance3, eventInstance2);
-				}
-				while ((object.ReferenceEquals(eventInstance, eventInstance2) == false));
-			}
-			remove
-			{
-				PropertyChangingEventHandler eventInstance = this._propertyChanging;
-				PropertyChangingEventHandler eventInstance2;
-				do
-				{
-					eventInstance2 = eventInstance;
-					PropertyChangingEventHandler eventInstance3 = ((PropertyChangingEventHandler)(System.Delegate.Remove(eventInstance2, value)));
-					eventInstance = System.Threading.Interlocked.CompareExchange(ref this._propertyChanging, eventInstance3, eventInstance2);
-				}
-				while ((object.ReferenceEquals(eventInstance, eventInstance2) == false));
-			}
-		}
+		public event PropertyChangingEventHandler PropertyChanging;
 
-		public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
-		{
-			add
-			{
-				System.ComponentModel.PropertyChangedEventHandler eventInstance = this._propertyChanged;
-				System.ComponentModel.PropertyChangedEventHandler eventInstance2;
-				do
-				{
-					eventInstance2 = eventInstance;
-					System.ComponentModel.PropertyChangedEventHandler eventInstance3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(eventInstance2, value)));
-					eventInstance = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, eventInstance3, eventInstance2);
-				}
-				while ((object.ReferenceEquals(eventInstance, eventInstance2) == false));
-			}
-			remove
-			{
-				System.ComponentModel.PropertyChangedEventHandler eventInstance = this._propertyChanged;
-				System.ComponentModel.PropertyChangedEventHandler eventInstance2;
-				do
-				{
-					eventInstance2 = eventInstance;
-					System.ComponentModel.PropertyChangedEventHandler eventInstance3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(eventInstance2, value)));
-					eventInstance = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, eventInstance3, eventInstance2);
-				}
-				while ((object.ReferenceEquals(eventInstance, eventInstance2) == false));
-			}
-		}
+		public event PropertyChangedEventHandler PropertyChanged;
 
 		protected virtual void SendPropertyChanging()
 		{
-			if ((this._propertyChanging != null))
+			if ((this.PropertyChanging != null))
 			{
-				this._propertyChanging(this, emptyChangingEventArgs);
+				this.PropertyChanging(this, emptyChangingEventArgs);
 			}
 		}
 		
 		protected virtual void SendPropertyChanged(String propertyName)
 		{
-			if ((this._propertyChanged != null))
+			if ((this.PropertyChanged != null))
 			{
-				this._propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
 		}
 	}
