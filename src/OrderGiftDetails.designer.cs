@@ -124,7 +124,7 @@ namespace CalroNix.Entity
 			set
 			{
 				GiftProducts previousValue = this._GiftProducts.Entity;
-				if ((((object)previousValue != (object)value) 
+				if (((previousValue != value) 
 							|| (this._GiftProducts.HasLoadedOrAssignedValue == false)))
 				{
 					this.SendPropertyChanging();
@@ -158,7 +158,7 @@ namespace CalroNix.Entity
 			set
 			{
 				Orders previousValue = this._Orders.Entity;
-				if ((((object)previousValue != (object)value) 
+				if (((previousValue != value) 
 							|| (this._Orders.HasLoadedOrAssignedValue == false)))
 				{
 					this.SendPropertyChanging();

@@ -144,7 +144,7 @@ namespace CalroNix.Entity
 			set
 			{
 				Orders previousValue = this._Orders.Entity;
-				if ((((object)previousValue != (object)value) 
+				if (((previousValue != value) 
 							|| (this._Orders.HasLoadedOrAssignedValue == false)))
 				{
 					this.SendPropertyChanging();
@@ -178,7 +178,7 @@ namespace CalroNix.Entity
 			set
 			{
 				Products previousValue = this._Products.Entity;
-				if ((((object)previousValue != (object)value) 
+				if (((previousValue != value) 
 							|| (this._Products.HasLoadedOrAssignedValue == false)))
 				{
 					this.SendPropertyChanging();
