@@ -20,7 +20,7 @@ namespace CalroNix.Entity
 		
 		private System.Guid _ProductID;
 		
-		private System. DateTime _FavoriteTime;
+		private System.DateTime _FavoriteTime;
 		
 		private EntityRef<Members> _Members;
 		
@@ -95,7 +95,7 @@ namespace CalroNix.Entity
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FavoriteTime", DbType="DateTime NOT NULL")]
-		public System. DateTime FavoriteTime
+		public System.DateTime FavoriteTime
 		{
 			get
 			{
